@@ -33,9 +33,8 @@ public class SM_TransRimShaderIrisator : global::UnityEngine.MonoBehaviour {
         }
         if (this.timeGoesUp) this.timeGoes += global::UnityEngine.Time.deltaTime * this.speed;
         if (!this.timeGoesUp) this.timeGoes -= global::UnityEngine.Time.deltaTime * this.speed;
-        float a = this.timeGoes;
         // Renderer.material gives this object its own material copy.
-        this.GetComponent<global::UnityEngine.Renderer>().material.SetFloat("_AllPower", a);
+        this.GetComponent<global::UnityEngine.Renderer>().material.SetFloat("_AllPower", this.timeGoes);
     }
     public virtual void Main() {
     }
